@@ -1,5 +1,5 @@
 using UnityEngine;
-using static Structs;
+using Structs;
 
 /// <summary>
 /// Holds the canvas reference; the object's name "Desktop" is what PasswordBreakerV1 looks up.

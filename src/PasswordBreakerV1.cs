@@ -1,5 +1,5 @@
 using UnityEngine;
-using static Structs;
+using Structs;
 
 /// <summary>
 /// Sends typed text to a program window through the Desktop object.

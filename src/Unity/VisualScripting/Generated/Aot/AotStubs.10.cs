@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// type added later needs its own stubs with the same bodies.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The type in the method name picks which operator the stub covers, but the body uses

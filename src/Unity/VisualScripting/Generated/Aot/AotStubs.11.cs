@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// its references go with it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Dropdown's != resolves to the operator declared on UnityEngine.Object, so the stub types

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compiler sees the operator calls and the invoker instantiations.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Names are built from the type name followed by the operator's metadata name,

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// force into the build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve so that the member survives stripping, not only its

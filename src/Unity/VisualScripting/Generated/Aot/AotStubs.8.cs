@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// carries its own Preserve, so removing either attribute can let stripping drop the stubs.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps the bool conversion reachable for the tracked pose driver component. The

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// name survive ahead-of-time compilation.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for the inequality operator as reached through TMP_PackageResourceImporterWindow.
