@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Structs;
 
@@ -21,6 +22,20 @@ public class Desktop : MonoBehaviour
         
     }
 
+    /// <summary>
+    /// Hands the input to the Program under the canvas whose uuid it names.
+    /// </summary>
+    public void Emit(ApplyTextInput input)
+    {
+        var program = canvas.GetComponentsInChildren<Program>().FirstOrDefault(p => p.uuid == input.TargetProgramUuid);
+
+        if (program != null)
+        {
+            program.HandleApplyTextInput(input);
+        }
+        else
+        { Debug.Log("Could not find program " + input.TargetProgramUuid); }
+    }
 
 
 

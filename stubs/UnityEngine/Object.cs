@@ -107,9 +107,17 @@ namespace UnityEngine
             activeSelf = value;
             for (int i = 0; i < tree.Count; i++)
             {
-                if (wasActive[i] != tree[i].activeInHierarchy)
+                if (wasActive[i] == tree[i].activeInHierarchy)
                 {
-                    tree[i].SendToEnabled(value ? "OnEnable" : "OnDisable");
+                    continue;
+                }
+                if (value)
+                {
+                    tree[i].components.ToList().ForEach(c => c.Activate());
+                }
+                else
+                {
+                    tree[i].SendToEnabled("OnDisable");
                 }
             }
         }
@@ -143,10 +151,9 @@ namespace UnityEngine
                 return replacement;
             }
             components.Add(component);
-            component.RunMessage("Awake");
-            if (activeInHierarchy && (!(component is Behaviour behaviour) || behaviour.enabled))
+            if (activeInHierarchy)
             {
-                component.RunMessage("OnEnable");
+                component.Activate();
             }
             return component;
         }
@@ -261,6 +268,8 @@ namespace UnityEngine
 
     public class Component : Object
     {
+        private bool awake;
+
         public GameObject gameObject { get; internal set; }
 
         public Transform transform
@@ -306,6 +315,21 @@ namespace UnityEngine
                 }
             }
             return null;
+        }
+
+        // Awake runs once, when the object is first active (an inactive object's components wait);
+        // OnEnable each time the object becomes active while the component is enabled.
+        internal void Activate()
+        {
+            if (!awake)
+            {
+                awake = true;
+                RunMessage("Awake");
+            }
+            if (this && (!(this is Behaviour behaviour) || behaviour.enabled))
+            {
+                RunMessage("OnEnable");
+            }
         }
 
         // Runs an engine message (Awake, Start, Update, ...) when this component's class has it.
