@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Does Unity's part for the scripts: builds the objects a scene would hold, plays frames and makes
@@ -41,6 +43,42 @@ public static class SceneHost
         window.uuid = "1234";
         breaker.startPasswordBreaker();
         Console.WriteLine("Password field: " + password.text);
+
+        var loaderObject = new GameObject("SceneLoader");
+        loaderObject.AddComponent<Canvas>();
+        var loader = loaderObject.AddComponent<SceneLoader>();
+        loader.canvasGroup = loaderObject.AddComponent<CanvasGroup>();
+        loader.loadingWindow = Child("LoadingWindow", loaderObject).AddComponent<CanvasGroup>();
+        loader.loadingWindow.alpha = 0f;
+        loader.loadingText = Child("LoadingText", loaderObject).AddComponent<TextMeshProUGUI>();
+
+        // As the loading screen's button would; then five seconds of frames.
+        loader.LoadMainScene();
+        string line = null, scene = SceneManager.GetActiveScene().name;
+        float alpha = loader.canvasGroup.alpha;
+        for (int frame = 0; frame < 20; frame++)
+        {
+            if (loader.loadingText.text != line)
+            {
+                line = loader.loadingText.text;
+                Console.WriteLine("Loading: " + line.Trim());
+            }
+            Play(1);
+            if (SceneManager.GetActiveScene().name != scene)
+            {
+                scene = SceneManager.GetActiveScene().name;
+                Console.WriteLine("Active scene: " + scene);
+            }
+            if (loader.canvasGroup.alpha != alpha)
+            {
+                alpha = loader.canvasGroup.alpha;
+                Console.WriteLine("Loader canvas alpha: " + alpha.ToString("0.00", CultureInfo.InvariantCulture));
+            }
+        }
+
+        // In MainScene, the player quits.
+        new GameObject("ExitButton").AddComponent<ExitButton>();
+        Application.Quit();
     }
 
     private static GameObject Child(string name, GameObject parent)

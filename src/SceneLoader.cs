@@ -55,8 +55,8 @@ public class SceneLoader : MonoBehaviour
 
         //once progress reaches 0.9 the load is done
         operation.allowSceneActivation = true;
-        // Hides the loader's canvas instantly once activation is allowed.
-        canvasGroup.alpha = 0;
+        // Fades the loader's canvas out over about a second once activation is allowed.
+        StartCoroutine(FadeLoadingScreen(0f));
     }
 
     string GetRandomLoadLine()
