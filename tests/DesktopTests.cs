@@ -36,13 +36,6 @@ public class DesktopTests : World
         return program;
     }
 
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child;
-    }
-
     private static string Field(Program program, string name)
     {
         return program.GetComponentsInChildren<TMP_InputField>().First(f => f.name == name).text;

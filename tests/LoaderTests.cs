@@ -22,13 +22,6 @@ public class LoaderTests : World
         return loader;
     }
 
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child;
-    }
-
     // The lines the loader draws from, gathered by drawing often enough to see all of them.
     private static HashSet<string> LoadLines(SceneLoader loader)
     {

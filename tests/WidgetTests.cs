@@ -16,13 +16,6 @@ public class WidgetTests : World
         return new GameObject(name).AddComponent<T>();
     }
 
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child;
-    }
-
     [Fact]
     public void PanelGetsANearlyClearImageUnlessItHasOne()
     {

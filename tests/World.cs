@@ -22,6 +22,13 @@ public abstract class World : IDisposable
         Console.SetOut(console);
     }
 
+    protected static GameObject Child(string name, GameObject parent)
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(parent.transform);
+        return child;
+    }
+
     protected static void Frames(int count, float deltaTime)
     {
         for (int i = 0; i < count; i++)
