@@ -52,14 +52,7 @@ namespace UnityEngine
 
         public static void Destroy(Object obj)
         {
-            if (obj is GameObject gameObject)
-            {
-                gameObject.DestroyTree();
-            }
-            else if (obj is Component component && component)
-            {
-                component.gameObject.RemoveComponent(component);
-            }
+            (obj as GameObject)?.DestroyTree();
         }
 
         public static void DontDestroyOnLoad(Object target)
@@ -88,7 +81,7 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
 
-        public bool activeSelf { get; private set; } = true;
+        private bool activeSelf = true;
 
         public bool activeInHierarchy
         {
@@ -230,16 +223,6 @@ namespace UnityEngine
             {
                 behaviour.RunMessage(message);
             }
-        }
-
-        internal void RemoveComponent(Component component)
-        {
-            if (activeInHierarchy && component is Behaviour behaviour && behaviour.enabled)
-            {
-                behaviour.RunMessage("OnDisable");
-            }
-            components.Remove(component);
-            component.destroyed = true;
         }
 
         internal void DestroyTree()
@@ -393,7 +376,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value); }
         }
 
         public int childCount

@@ -16,16 +16,6 @@ namespace UnityEngine
             this.y = y;
         }
 
-        public static Vector2 zero
-        {
-            get { return new Vector2(0f, 0f); }
-        }
-
-        public static Vector2 operator +(Vector2 a, Vector2 b)
-        {
-            return new Vector2(a.x + b.x, a.y + b.y);
-        }
-
         public static Vector2 operator -(Vector2 a, Vector2 b)
         {
             return new Vector2(a.x - b.x, a.y - b.y);
@@ -39,11 +29,6 @@ namespace UnityEngine
         public static implicit operator Vector2(Vector3 v)
         {
             return new Vector2(v.x, v.y);
-        }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2})", x, y);
         }
     }
 
@@ -83,11 +68,6 @@ namespace UnityEngine
         public static Vector3 operator +(Vector3 a, Vector3 b)
         {
             return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
-        }
-
-        public static Vector3 operator -(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
         }
 
         public static Vector3 operator -(Vector3 a)
