@@ -129,10 +129,6 @@ namespace UnityEngine
                     AddComponent(required.type);
                 }
             }
-            if (type == typeof(RectTransform) && transform is RectTransform)
-            {
-                return transform;
-            }
             var component = (Component)Activator.CreateInstance(type);
             component.gameObject = this;
             if (component is Transform replacement)
@@ -263,7 +259,6 @@ namespace UnityEngine
         public override string name
         {
             get { return gameObject.name; }
-            set { gameObject.name = value; }
         }
 
         public T GetComponent<T>()

@@ -9,8 +9,7 @@ namespace UnityEngine
     public enum RenderMode
     {
         ScreenSpaceOverlay,
-        ScreenSpaceCamera,
-        WorldSpace
+        ScreenSpaceCamera
     }
 
     [RequireComponent(typeof(RectTransform))]
