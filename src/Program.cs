@@ -66,7 +66,7 @@ public class Program : MonoBehaviour, IParentDraggable
 
         if (inputfield != null)
         {
-            Debug.Log("Found input field " + input.TargetFieldName + "setting content to: " + input.Content);
+            Debug.Log("Found input field " + input.TargetFieldName + " setting content to: " + input.Content);
             inputfield.text = input.Content;
         }
         else

@@ -75,6 +75,7 @@ public class DesktopTests : World
         breaker.startPasswordBreaker();
 
         Assert.Equal("rosebud", Field(target, "Password"));
+        Assert.Contains("Found input field Password setting content to: rosebud", log.ToString());
         Assert.Null(Field(target, "User"));
         Assert.Null(Field(other, "Password"));
     }
