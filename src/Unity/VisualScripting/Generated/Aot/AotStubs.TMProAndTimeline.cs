@@ -35,19 +35,19 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Unity's != treats a destroyed object as equal to null. A destroyed object therefore
 			// compares unequal to a live one and not unequal to null. With both locals null, as
 			// here, the result is false.
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
 			// Building an invoker closed over (Object, Object, bool) makes the ahead-of-time
 			// compiler emit that generic instantiation. A script graph calling this operator needs
 			// the instantiation already compiled into the build.
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The two-argument call and the target-only call below bind to different Invoke
 			// overloads, because a single argument cannot fill the typed form. Keeping both makes
 			// each overload generate for these type arguments.
-			o10.Invoke(null, arg1, arg2);
+			invoker.Invoke(null, arg1, arg2);
 			// The target is null because C# operators are static and have no instance to be called
 			// on.
-			o10.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// TMP_ScrollbarEventHandler gets the full trio of truth test, == and !=. The types that
@@ -60,15 +60,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The Boolean cast goes through Unity's implicit bool operator on UnityEngine.Object.
 			// It returns false for null or for a destroyed object, so this null local yields
 			// false.
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
 			// The truth test takes one Object and returns bool. That makes it a different generic
 			// instantiation from the two-argument comparisons, so it needs its own invoker stub.
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
 			// The target-only Invoke form is referenced here as well, so the unary instantiation
 			// has both call forms compiled.
-			o5.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -77,56 +77,56 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
 			// Unity's == treats a destroyed object as equal to null. The two null locals here
 			// compare equal, giving true.
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
 			// The type arguments match the inequality stub, since == and != share the signature
 			// (Object, Object) → bool.
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Implicit()
@@ -134,193 +134,193 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Same truth-test stub as the other types. The null local gives false, matching
 			// Unity's rule for missing or destroyed objects.
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// TMP_Text is handled the same way. Text components compared or truth-tested in a graph
@@ -330,33 +330,33 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Text_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// From here the stubs name UnityEngine.Timeline tracks and assets. The bodies stay
@@ -366,129 +366,129 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// TrackAsset gets the same three stubs as the concrete tracks around it. The operator it
@@ -498,161 +498,161 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 != arg2);
+			var result = (arg1 != arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Marker follows the same pattern. Its truth test and equality bind to the
@@ -662,22 +662,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var p3 = (Boolean)arg1;
+			var result = (Boolean)arg1;
 
-			var o5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			o5.Invoke(null, arg1);
-			o5.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Equality()
 		{
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			UnityEngine.Object arg2 = default(UnityEngine.Object);
-			var p7 = (arg1 == arg2);
+			var result = (arg1 == arg2);
 
-			var o10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			o10.Invoke(null, arg1, arg2);
-			o10.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, arg1, arg2);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -35,14 +35,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// What matters here is the closed type StaticFunctionInvoker<UnityEngine.Object,
 			// UnityEngine.Object, bool>, the shape of a two-operand operator returning bool, not
 			// the null passed to the constructor.
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The typed call references Invoke with both arguments, so the invoker's code for
 			// these exact type arguments is compiled ahead of time.
-			swFunc.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// The call with only a target references the other call shape, so both paths a graph
 			// might take into the invoker are present in the build. Keep both calls when adding a
 			// stub.
-			swFunc.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Covers the implicit conversion from UnityEngine.Object to bool, which is inherited in
@@ -58,11 +58,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// One-operand operators need the two-type invoker (UnityEngine.Object, bool).
 			// Conversions and comparisons therefore instantiate different generic types, and each
 			// must be referenced on its own.
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
 			// As with the comparisons, the target-only call keeps the second call shape for this
 			// instantiation.
-			swFunc.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// op_Equality and op_Inequality are distinct methods, so referencing one keeps nothing of
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
@@ -84,18 +84,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Equality()
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
@@ -113,18 +113,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
@@ -142,18 +142,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
@@ -171,18 +171,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Equality()
@@ -190,9 +190,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
@@ -200,18 +200,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Equality()
@@ -219,9 +219,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
@@ -229,18 +229,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// These names carry no namespace, but the body is unchanged; only the type label in the
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Equality()
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Inequality()
@@ -291,18 +291,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Equality()
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Inequality()
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Visual Scripting's own object types follow the same three-stub pattern of bool
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
@@ -353,18 +353,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
@@ -382,18 +382,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
@@ -411,18 +411,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
@@ -440,18 +440,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
@@ -469,18 +469,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Equality()
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
@@ -498,18 +498,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
@@ -527,18 +527,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Equality()
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Inequality()
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// UI components also derive from UnityEngine.Object, so their stubs reference exactly the
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Equality()
@@ -579,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Inequality()
@@ -589,18 +589,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a != b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var r = (System.Boolean)a;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Equality()
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var r = a == b;
-			var swFunc = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			swFunc.Invoke(null, a, b);
-			swFunc.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 }
