@@ -24,19 +24,19 @@ namespace Unity.VisualScripting.Generated.Aot
             // so it compiles to a real call that stripping and ahead-of-time compilation must
             // keep. For a null reference it yields false, as it also does for a destroyed object
             // that is still referenced.
-            System.Boolean d0 = (System.Boolean)obj;
+            System.Boolean r = (System.Boolean)obj;
             // Constructing the invoker closes the generic type over these exact type arguments.
             // This gives the ahead-of-time compiler a concrete instantiation to generate code for,
             // and an instantiation that was never compiled cannot be created later from a graph.
             // The null passed in fills the constructor's parameter; the type arguments are what
             // this line is for.
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Calling Invoke with the typed argument references that overload for this
             // instantiation, so its code is generated as well.
-            o1.Invoke(null, obj);
+            invoker.Invoke(null, obj);
             // The argument-less call references the other call shape. Both are kept so that
             // whichever one a graph goes through has compiled code behind it.
-            o1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -57,9 +57,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The two-parameter invoker is a different generic instantiation from the
             // one-parameter invoker in the conversion stub. It therefore needs its own
             // construction, and must not be merged into the stub above.
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
             System.Boolean r = o0 != o1;
             // This is the same instantiation as in the equality stub. Each stub still constructs
             // it so that the stub keeps everything it depends on by itself.
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -90,10 +90,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AssetBundle_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -127,10 +127,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AssetBundleManifest_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -164,10 +164,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AudioSource_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -187,19 +187,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioLowPassFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -208,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -219,19 +219,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioHighPassFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -251,19 +251,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioReverbFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -283,19 +283,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioClip_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -304,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -315,19 +315,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioBehaviour_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -347,19 +347,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioListener_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -379,19 +379,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioReverbZone_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -411,19 +411,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioDistortionFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -443,19 +443,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioEchoFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -475,19 +475,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_AudioChorusFilter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -496,9 +496,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -520,10 +520,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WebCamTexture_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -556,10 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Audio_AudioResource_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -579,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -593,10 +593,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Audio_AudioMixer_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -616,19 +616,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerGroup_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -648,19 +648,19 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerSnapshot_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            System.Boolean d0 = (System.Boolean)obj;
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, obj);
-            o1.Invoke(null);
+            System.Boolean r = (System.Boolean)obj;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -669,9 +669,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 == o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o0 = null;
             UnityEngine.Object o1 = null;
             System.Boolean r = o0 != o1;
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, o0, o1);
-            o2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o0, o1);
+            invoker.Invoke(null);
         }
     }
 }
