@@ -39,10 +39,10 @@ namespace Unity.VisualScripting.Generated.Aot
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				// The first argument is the static target, null because the operator is static.
 				// After it comes one value per operator parameter, in declaration order.
-				invoker.Invoke((object)null, unityEngineInputSystemXRTrackedPoseDriver_op_ImplicitInput0);
+				invoker.Invoke(null, unityEngineInputSystemXRTrackedPoseDriver_op_ImplicitInput0);
 				// The overload with no operator arguments is referenced as well, so that entry
 				// point is also kept in the build.
-				invoker.Invoke((object)null);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -69,10 +69,10 @@ namespace Unity.VisualScripting.Generated.Aot
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				// The operands follow the static null target in the same order as the operator's
 				// parameters, X first and then Y.
-				invoker.Invoke((object)null, unityEngineInputSystemXRTrackedPoseDriver_op_EqualityX, unityEngineInputSystemXRTrackedPoseDriver_op_EqualityY);
+				invoker.Invoke(null, unityEngineInputSystemXRTrackedPoseDriver_op_EqualityX, unityEngineInputSystemXRTrackedPoseDriver_op_EqualityY);
 				// The call without operands is referenced as well, in line with the one-operand
 				// stubs.
-				invoker.Invoke((object)null);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -91,8 +91,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				// The operands follow the null static target in parameter order.
-				invoker.Invoke((object)null, unityEngineInputSystemXRTrackedPoseDriver_op_InequalityX, unityEngineInputSystemXRTrackedPoseDriver_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemXRTrackedPoseDriver_op_InequalityX, unityEngineInputSystemXRTrackedPoseDriver_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -108,8 +108,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemUIInputSystemUIInputModule_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIInputSystemUIInputModule_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIInputSystemUIInputModule_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -124,8 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityX == unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityX, unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityX, unityEngineInputSystemUIInputSystemUIInputModule_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -140,8 +140,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityX != unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityX, unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityX, unityEngineInputSystemUIInputSystemUIInputModule_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -155,8 +155,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemUIMultiplayerEventSystem_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIMultiplayerEventSystem_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIMultiplayerEventSystem_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityX == unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityX, unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityX, unityEngineInputSystemUIMultiplayerEventSystem_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -187,8 +187,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityX != unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityX, unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityX, unityEngineInputSystemUIMultiplayerEventSystem_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -202,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemUITrackedDeviceRaycaster_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUITrackedDeviceRaycaster_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUITrackedDeviceRaycaster_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -218,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityX == unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityX, unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityX, unityEngineInputSystemUITrackedDeviceRaycaster_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -234,8 +234,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityX != unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityX, unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityX, unityEngineInputSystemUITrackedDeviceRaycaster_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -249,8 +249,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemUIVirtualMouseInput_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIVirtualMouseInput_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIVirtualMouseInput_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -265,8 +265,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIVirtualMouseInput_op_EqualityX == unityEngineInputSystemUIVirtualMouseInput_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIVirtualMouseInput_op_EqualityX, unityEngineInputSystemUIVirtualMouseInput_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIVirtualMouseInput_op_EqualityX, unityEngineInputSystemUIVirtualMouseInput_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemUIVirtualMouseInput_op_InequalityX != unityEngineInputSystemUIVirtualMouseInput_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemUIVirtualMouseInput_op_InequalityX, unityEngineInputSystemUIVirtualMouseInput_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemUIVirtualMouseInput_op_InequalityX, unityEngineInputSystemUIVirtualMouseInput_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemOnScreenOnScreenButton_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenButton_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenButton_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -312,8 +312,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenButton_op_EqualityX == unityEngineInputSystemOnScreenOnScreenButton_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenButton_op_EqualityX, unityEngineInputSystemOnScreenOnScreenButton_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenButton_op_EqualityX, unityEngineInputSystemOnScreenOnScreenButton_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -328,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenButton_op_InequalityX != unityEngineInputSystemOnScreenOnScreenButton_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenButton_op_InequalityX, unityEngineInputSystemOnScreenOnScreenButton_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenButton_op_InequalityX, unityEngineInputSystemOnScreenOnScreenButton_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -344,8 +344,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemOnScreenOnScreenControl_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenControl_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenControl_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -360,8 +360,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenControl_op_EqualityX == unityEngineInputSystemOnScreenOnScreenControl_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenControl_op_EqualityX, unityEngineInputSystemOnScreenOnScreenControl_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenControl_op_EqualityX, unityEngineInputSystemOnScreenOnScreenControl_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -376,8 +376,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenControl_op_InequalityX != unityEngineInputSystemOnScreenOnScreenControl_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenControl_op_InequalityX, unityEngineInputSystemOnScreenOnScreenControl_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenControl_op_InequalityX, unityEngineInputSystemOnScreenOnScreenControl_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -391,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemOnScreenOnScreenStick_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenStick_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenStick_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -407,8 +407,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenStick_op_EqualityX == unityEngineInputSystemOnScreenOnScreenStick_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenStick_op_EqualityX, unityEngineInputSystemOnScreenOnScreenStick_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenStick_op_EqualityX, unityEngineInputSystemOnScreenOnScreenStick_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -423,8 +423,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemOnScreenOnScreenStick_op_InequalityX != unityEngineInputSystemOnScreenOnScreenStick_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemOnScreenOnScreenStick_op_InequalityX, unityEngineInputSystemOnScreenOnScreenStick_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemOnScreenOnScreenStick_op_InequalityX, unityEngineInputSystemOnScreenOnScreenStick_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -438,8 +438,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)unityEngineInputSystemEnhancedTouchTouchSimulation_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -454,8 +454,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityX == unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityX, unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityX, unityEngineInputSystemEnhancedTouchTouchSimulation_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -470,8 +470,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityX != unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityX, unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityX, unityEngineInputSystemEnhancedTouchTouchSimulation_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -488,8 +488,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMProTextContainer_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextContainer_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextContainer_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -504,8 +504,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextContainer_op_EqualityX == tMProTextContainer_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextContainer_op_EqualityX, tMProTextContainer_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextContainer_op_EqualityX, tMProTextContainer_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -520,8 +520,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextContainer_op_InequalityX != tMProTextContainer_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextContainer_op_InequalityX, tMProTextContainer_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextContainer_op_InequalityX, tMProTextContainer_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -535,8 +535,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMProTextMeshPro_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshPro_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshPro_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -551,8 +551,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextMeshPro_op_EqualityX == tMProTextMeshPro_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshPro_op_EqualityX, tMProTextMeshPro_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshPro_op_EqualityX, tMProTextMeshPro_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -567,8 +567,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextMeshPro_op_InequalityX != tMProTextMeshPro_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshPro_op_InequalityX, tMProTextMeshPro_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshPro_op_InequalityX, tMProTextMeshPro_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -582,8 +582,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMProTextMeshProUGUI_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshProUGUI_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshProUGUI_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -598,8 +598,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextMeshProUGUI_op_EqualityX == tMProTextMeshProUGUI_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshProUGUI_op_EqualityX, tMProTextMeshProUGUI_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshProUGUI_op_EqualityX, tMProTextMeshProUGUI_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -614,8 +614,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMProTextMeshProUGUI_op_InequalityX != tMProTextMeshProUGUI_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMProTextMeshProUGUI_op_InequalityX, tMProTextMeshProUGUI_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMProTextMeshProUGUI_op_InequalityX, tMProTextMeshProUGUI_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -630,8 +630,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_Asset_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Asset_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Asset_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -646,8 +646,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_Asset_op_EqualityX == tMPro_TMP_Asset_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Asset_op_EqualityX, tMPro_TMP_Asset_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Asset_op_EqualityX, tMPro_TMP_Asset_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -662,8 +662,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_Asset_op_InequalityX != tMPro_TMP_Asset_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Asset_op_InequalityX, tMPro_TMP_Asset_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Asset_op_InequalityX, tMPro_TMP_Asset_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -677,8 +677,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_ColorGradient_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_ColorGradient_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_ColorGradient_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -693,8 +693,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_ColorGradient_op_EqualityX == tMPro_TMP_ColorGradient_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_ColorGradient_op_EqualityX, tMPro_TMP_ColorGradient_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_ColorGradient_op_EqualityX, tMPro_TMP_ColorGradient_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -709,8 +709,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_ColorGradient_op_InequalityX != tMPro_TMP_ColorGradient_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_ColorGradient_op_InequalityX, tMPro_TMP_ColorGradient_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_ColorGradient_op_InequalityX, tMPro_TMP_ColorGradient_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -724,8 +724,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_Dropdown_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Dropdown_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Dropdown_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -740,8 +740,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_Dropdown_op_EqualityX == tMPro_TMP_Dropdown_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Dropdown_op_EqualityX, tMPro_TMP_Dropdown_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Dropdown_op_EqualityX, tMPro_TMP_Dropdown_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -756,8 +756,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_Dropdown_op_InequalityX != tMPro_TMP_Dropdown_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_Dropdown_op_InequalityX, tMPro_TMP_Dropdown_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_Dropdown_op_InequalityX, tMPro_TMP_Dropdown_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -771,8 +771,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_FontAsset_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_FontAsset_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_FontAsset_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -787,8 +787,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_FontAsset_op_EqualityX == tMPro_TMP_FontAsset_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_FontAsset_op_EqualityX, tMPro_TMP_FontAsset_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_FontAsset_op_EqualityX, tMPro_TMP_FontAsset_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -803,8 +803,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_FontAsset_op_InequalityX != tMPro_TMP_FontAsset_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_FontAsset_op_InequalityX, tMPro_TMP_FontAsset_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_FontAsset_op_InequalityX, tMPro_TMP_FontAsset_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -818,8 +818,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_InputField_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputField_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputField_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -834,8 +834,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_InputField_op_EqualityX == tMPro_TMP_InputField_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputField_op_EqualityX, tMPro_TMP_InputField_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputField_op_EqualityX, tMPro_TMP_InputField_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -850,8 +850,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_InputField_op_InequalityX != tMPro_TMP_InputField_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputField_op_InequalityX, tMPro_TMP_InputField_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputField_op_InequalityX, tMPro_TMP_InputField_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -865,8 +865,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_InputValidator_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputValidator_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputValidator_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -881,8 +881,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_InputValidator_op_EqualityX == tMPro_TMP_InputValidator_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputValidator_op_EqualityX, tMPro_TMP_InputValidator_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputValidator_op_EqualityX, tMPro_TMP_InputValidator_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -897,8 +897,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_InputValidator_op_InequalityX != tMPro_TMP_InputValidator_op_InequalityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_InputValidator_op_InequalityX, tMPro_TMP_InputValidator_op_InequalityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_InputValidator_op_InequalityX, tMPro_TMP_InputValidator_op_InequalityY);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -912,8 +912,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = (bool)tMPro_TMP_PackageResourceImporterWindow_op_ImplicitInput0;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_PackageResourceImporterWindow_op_ImplicitInput0);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_PackageResourceImporterWindow_op_ImplicitInput0);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -930,8 +930,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			var result = tMPro_TMP_PackageResourceImporterWindow_op_EqualityX == tMPro_TMP_PackageResourceImporterWindow_op_EqualityY;
 			{
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke((object)null, tMPro_TMP_PackageResourceImporterWindow_op_EqualityX, tMPro_TMP_PackageResourceImporterWindow_op_EqualityY);
-				invoker.Invoke((object)null);
+				invoker.Invoke(null, tMPro_TMP_PackageResourceImporterWindow_op_EqualityX, tMPro_TMP_PackageResourceImporterWindow_op_EqualityY);
+				invoker.Invoke(null);
 			}
 		}
 	}
